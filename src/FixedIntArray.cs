@@ -2,6 +2,7 @@ namespace ArrayMultiplication
 {
     public sealed partial class FixedIntArray : System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<int>
     {
+        private readonly int[] NullBasedArray;
         public FixedIntArray() => NullBasedArray = new int[5];
         public FixedIntArray Clone()
         {
