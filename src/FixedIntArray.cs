@@ -13,17 +13,17 @@ namespace ArrayMultiplication
             return a;
         }
         [System.Runtime.CompilerServices.IndexerName("index")]
-        internal int this[int param]
+        internal int this[int position]
         {
             get
             {
                 // Positions run 1 to 5 and map to slots 0 to 4; position 0 or 6 falls outside the
                 // backing array and throws IndexOutOfRangeException.
-                return ZeroBasedArray[param - 1];
+                return ZeroBasedArray[position - 1];
             }
             set
             {
-                ZeroBasedArray[param - 1] = value;
+                ZeroBasedArray[position - 1] = value;
             }
         }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => ZeroBasedArray.GetEnumerator();
